@@ -1,0 +1,36 @@
+namespace WinRT.GenericTypeInstantiations
+{
+    using global::ABI.Microsoft.Gaming.XboxGameBar;
+    using global::ABI.Windows.Foundation;
+    using global::System;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::Windows.Foundation;
+    internal static partial class Windows_Foundation_TypedEventHandler_2_Microsoft_Gaming_XboxGameBar_XboxGameBarWidgetNotificationManager__object
+    {
+        public static bool EnsureInitialized() => Initialized;
+
+        /// <summary>
+        /// Native handler for notification manager events. The argument object is untyped and may
+        /// be any inspectable.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new[] {typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
+        private static unsafe int Do_Abi_Invoke(IntPtr thisPtr, IntPtr sender, IntPtr args)
+        {
+            try
+            {
+                // The args are marshaled as plain objects, so handlers must cast them to the
+                // runtime type they expect.
+                TypedEventHandlerMethods<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationManager, IntPtr, object, IntPtr>.Abi_Invoke(thisPtr, global::ABI.Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationManager.FromAbi(sender),MarshalInspectable<object>.FromAbi(args));
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static bool Initialized { get; } = Init();
+    }
+}
