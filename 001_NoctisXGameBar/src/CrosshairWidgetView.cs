@@ -13,6 +13,7 @@ using Windows.UI.Xaml.Shapes;
 using Windows.Storage;
 using Windows.Storage.Streams;
 using System.Runtime.InteropServices.WindowsRuntime;
+using Path = System.IO.Path;
 
 namespace NoctisXGameBar
 {

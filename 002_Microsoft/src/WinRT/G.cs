@@ -41,7 +41,7 @@ namespace WinRT
             /// Wraps the managed delegate in a native-callable reference that the base class hands
             /// to the native add method.
             /// </summary>
-            protected override global::ABI.WinRT.Interop.ObjectReferenceValue
+            protected override global::WinRT.ObjectReferenceValue
                 CreateMarshaler(Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingManager, object> handler)
             {
                 return ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingManager, object>
@@ -110,7 +110,7 @@ namespace WinRT
             _ = initialized;
         }
 
-        protected override global::ABI.WinRT.Interop.ObjectReferenceValue
+        protected override global::WinRT.ObjectReferenceValue
             CreateMarshaler(Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarAppTargetTracker, object> handler)
         {
             return ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarAppTargetTracker, object>
@@ -170,7 +170,7 @@ namespace WinRT
             _ = initialized;
         }
 
-        protected override global::ABI.WinRT.Interop.ObjectReferenceValue
+        protected override global::WinRT.ObjectReferenceValue
             CreateMarshaler(Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationManager, object> handler)
         {
             return ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationManager, object>
@@ -231,7 +231,7 @@ namespace WinRT
             _ = initialized;
         }
 
-        protected override global::ABI.WinRT.Interop.ObjectReferenceValue
+        protected override global::WinRT.ObjectReferenceValue
             CreateMarshaler(Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetCloseRequestedEventArgs> handler)
         {
             return ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetCloseRequestedEventArgs>
@@ -290,7 +290,7 @@ namespace WinRT
             _ = initialized;
         }
 
-        protected override global::ABI.WinRT.Interop.ObjectReferenceValue
+        protected override global::WinRT.ObjectReferenceValue
             CreateMarshaler(Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget, object> handler)
         {
             return ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget, object>

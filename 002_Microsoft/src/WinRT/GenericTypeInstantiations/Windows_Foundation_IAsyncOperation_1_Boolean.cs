@@ -25,6 +25,48 @@ namespace WinRT.GenericTypeInstantiations
 
         private static bool Initialized { get; } = Init();
 
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<bool> handler)
+        {
+            Windows_Foundation_AsyncOperationCompletedHandler_1_Boolean.EnsureInitialized();
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<bool>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __handler.GetAbi()));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                __handler.Dispose();
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<bool> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<bool>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe bool GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
     }
 
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Boolean
@@ -49,6 +91,12 @@ namespace WinRT.GenericTypeInstantiations
                 return ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+        private static unsafe bool Init()
+        {
+            AsyncOperationCompletedHandlerMethods<bool, byte>.InitCcw(&Do_Abi_Invoke);
+            return true;
         }
 
         private static bool Initialized { get; } = Init();

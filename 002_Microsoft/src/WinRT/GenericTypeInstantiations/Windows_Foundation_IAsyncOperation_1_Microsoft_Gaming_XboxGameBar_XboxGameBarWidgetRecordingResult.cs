@@ -21,6 +21,48 @@ namespace WinRT.GenericTypeInstantiations
 
         private static bool Initialized { get; } = Init();
 
+        private static unsafe void put_Completed(global::WinRT.IObjectReference _obj, global::Windows.Foundation.AsyncOperationCompletedHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult> handler)
+        {
+            Windows_Foundation_AsyncOperationCompletedHandler_1_Microsoft_Gaming_XboxGameBar_XboxGameBarWidgetRecordingResult.EnsureInitialized();
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __handler = default;
+            try
+            {
+                __handler = global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult>.CreateMarshaler2(handler);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, int>**)ThisPtr)[6](ThisPtr, __handler.GetAbi()));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                __handler.Dispose();
+            }
+        }
+
+        private static unsafe global::Windows.Foundation.AsyncOperationCompletedHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult> get_Completed(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Windows.Foundation.AsyncOperationCompletedHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        private static unsafe global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult GetResults(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
     }
     
     internal static partial class Windows_Foundation_AsyncOperationCompletedHandler_1_Microsoft_Gaming_XboxGameBar_XboxGameBarWidgetRecordingResult
@@ -44,6 +86,12 @@ namespace WinRT.GenericTypeInstantiations
                 return ExceptionHelpers.GetHRForException(__exception__);
             }
             return 0;
+        }
+
+        private static unsafe bool Init()
+        {
+            AsyncOperationCompletedHandlerMethods<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult>.InitCcw(&Do_Abi_Invoke);
+            return true;
         }
 
         private static bool Initialized { get; } = Init();

@@ -29,6 +29,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
 
+        private static unsafe bool Init()
+        {
+            TypedEventHandlerMethods<global::Microsoft.Gaming.XboxGameBar.XboxGameBarAppTargetTracker, IntPtr, object, IntPtr>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
+
         private static bool Initialized { get; } = Init();
     }
 }

@@ -37,6 +37,12 @@ namespace WinRT.GenericTypeInstantiations
             return 0;
         }
 
+        private static unsafe bool Init()
+        {
+            TypedEventHandlerMethods<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget, IntPtr, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetCloseRequestedEventArgs, IntPtr>.InitCcw(&Do_Abi_Invoke);
+            return true;
+        }
+
         private static bool Initialized { get; } = Init();
     }
 }

@@ -162,6 +162,34 @@ namespace Microsoft.Gaming.XboxGameBar
         global::System.String Path { get; }
         global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResult Result { get; }
     }
+    [WindowsRuntimeType("Microsoft.Gaming.XboxGameBar")]
+    // The id of this interface is not in the shipped files.
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetNotification))]
+    internal interface IXboxGameBarWidgetNotification
+    {
+    }
+    [WindowsRuntimeType("Microsoft.Gaming.XboxGameBar")]
+    // The id of this interface is not in the shipped files.
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetNotificationBuilder))]
+    internal interface IXboxGameBarWidgetNotificationBuilder
+    {
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder Content(global::System.String content);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder ActivationPayload(global::System.String payload);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder PrimaryImageFromUri(global::System.Uri uri, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationImageCrop imageCrop);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder PrimaryImageFromPublicFolder(global::System.String fileName, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationImageCrop imageCrop);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder SecondaryImageFromUri(global::System.Uri uri);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder SecondaryImageFromPublicFolder(global::System.String fileName);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder SoundFromPublicFolder(global::System.String fileName);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder IgnoreQuietHours(global::System.Boolean value);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder IsBackgroundActivation(global::System.Boolean value);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder AnimationStyle(global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationAnimationStyle style);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder FlipBookIntroFromPublicFolder(global::System.String fileName);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder FlipBookAmbientFromPublicFolder(global::System.String fileName);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder FlipBookExitFromPublicFolder(global::System.String fileName);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder FlipBookFrameSize(global::System.Double width, global::System.Double height);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder DetailText(global::System.String text);
+        global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotification BuildNotification();
+    }
 }
 namespace Microsoft.Gaming.XboxGameBar.Authentication
 {
@@ -176,6 +204,13 @@ namespace Microsoft.Gaming.XboxGameBar.Authentication
         /// </summary>
         global::System.UInt32 ResponseErrorDetail { get; }
         global::Microsoft.Gaming.XboxGameBar.Authentication.XboxGameBarWebAuthenticationStatus ResponseStatus { get; }
+    }
+    [WindowsRuntimeType("Microsoft.Gaming.XboxGameBar")]
+    // The id of this interface is not in the shipped files.
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Gaming.XboxGameBar.Authentication.IXboxGameBarWebAuthenticationBroker))]
+    internal interface IXboxGameBarWebAuthenticationBroker
+    {
+        global::Windows.Foundation.IAsyncOperation<global::Microsoft.Gaming.XboxGameBar.Authentication.XboxGameBarWebAuthenticationResult> AuthenticateAsync(global::Microsoft.Gaming.XboxGameBar.Authentication.XboxGameBarWebAuthenticationOptions options, global::System.Uri requestUri, global::System.Uri callbackUri);
     }
 }
 namespace Microsoft.Gaming.XboxGameBar.Input

@@ -10,12 +10,34 @@ namespace ABI.Microsoft.Gaming.XboxGameBar
     using global::System.Threading;
     using global::WinRT;
 
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.Guid("E90DD295-3E5A-5A83-AB6F-566075F8A396")]
     public static partial class ForegroundWorkHandler
     {
         private sealed partial class NativeDelegateWrapper : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider
         {
+            private readonly global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> _nativeDelegate;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+            private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+            /// <summary>
+            /// Calls the native delegate's Invoke, the slot after IUnknown's three.
+            /// </summary>
+            public unsafe global::Windows.Foundation.IAsyncOperation<bool> Invoke()
+            {
+                global::WinRT.GenericTypeInstantiations.Windows_Foundation_IAsyncOperation_1_Boolean.EnsureInitialized();
+                var ThisPtr = _nativeDelegate.ThisPtr;
+                global::System.IntPtr __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[3](ThisPtr, &__retval));
+                    global::System.GC.KeepAlive(_nativeDelegate);
+                    return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.DisposeAbi(__retval);
+                }
+            }
+
             /// <summary>
             /// Holds the native delegate's IUnknown reference and exposes it through IWinRTObject,
             /// so casts and interface queries reach the native object.

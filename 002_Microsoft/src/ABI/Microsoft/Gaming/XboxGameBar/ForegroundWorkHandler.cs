@@ -8,6 +8,19 @@ namespace ABI.Microsoft.Gaming.XboxGameBar
     [global::System.Runtime.InteropServices.Guid("E90DD295-3E5A-5A83-AB6F-566075F8A396")]
     public static unsafe partial class ForegroundWorkHandler
     {
+        public static global::System.Guid IID { get; } = new global::System.Guid("E90DD295-3E5A-5A83-AB6F-566075F8A396");
+
+        /// <summary>
+        /// Builds the vtable that a managed ForegroundWorkHandler shows to native callers:
+        /// IUnknown's three entries, then Invoke.
+        /// </summary>
+        static ForegroundWorkHandler()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ForegroundWorkHandler), sizeof(global::WinRT.Interop.IUnknownVftbl) + sizeof(global::System.IntPtr));
+            *(global::WinRT.Interop.IUnknownVftbl*)AbiToProjectionVftablePtr = global::WinRT.Interop.IUnknownVftbl.AbiToProjectionVftbl;
+            ((delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr*, int>*)AbiToProjectionVftablePtr)[3] = &Do_Abi_Invoke;
+        }
+
         /// <summary>
         /// Native code calls this directly with the stdcall convention, so it must not be called
         /// from managed code.

@@ -469,6 +469,8 @@ namespace WinRT
     /// </summary>
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Gaming_XboxGameBar_Input_XboxGameBarHotkeyWatcher__global__Microsoft_Gaming_XboxGameBar_Input_HotkeySetStateChangedArgs_ : global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.Input.XboxGameBarHotkeyWatcher, global::Microsoft.Gaming.XboxGameBar.Input.HotkeySetStateChangedArgs>>
     {
+        private static readonly bool initialized;
+
         internal _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Gaming_XboxGameBar_Input_XboxGameBarHotkeyWatcher__global__Microsoft_Gaming_XboxGameBar_Input_HotkeySetStateChangedArgs_(IObjectReference obj, int vtableIndexForAddHandler) : base(obj, vtableIndexForAddHandler)
         {
             // Reading the static field forces the static constructor to run before the base class
@@ -523,6 +525,8 @@ namespace WinRT
     /// </summary>
     internal sealed partial class _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Gaming_XboxGameBar_XboxGameBarForegroundWorker__object_ : global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarForegroundWorker, object>>
     {
+        private static readonly bool initialized;
+
         internal _EventSource_global__Windows_Foundation_TypedEventHandler_global__Microsoft_Gaming_XboxGameBar_XboxGameBarForegroundWorker__object_(IObjectReference obj, int vtableIndexForAddHandler) : base(obj, vtableIndexForAddHandler)
         {
             // Same forced static initialization as the hotkey event source, here for the
