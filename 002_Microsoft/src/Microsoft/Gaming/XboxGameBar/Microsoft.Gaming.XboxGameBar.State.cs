@@ -1,5 +1,29 @@
 namespace Microsoft.Gaming.XboxGameBar
 {
+    /// <summary>
+    /// CreateInstance of the factories whose only argument is the widget (their first slot).
+    /// </summary>
+    internal static class _WidgetFactoryMethods
+    {
+        public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __widget = default;
+            global::System.IntPtr __retval = default;
+            try
+            {
+                __widget = global::ABI.Microsoft.Gaming.XboxGameBar.XboxGameBarWidget.CreateMarshaler2(widget);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __widget.GetAbi(), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                __widget.Dispose();
+            }
+        }
+    }
+
     public sealed partial class XboxGameBarWidget
     {
         private readonly global::WinRT.IObjectReference _inner;
@@ -71,23 +95,7 @@ namespace Microsoft.Gaming.XboxGameBar
 
         private static class _IXboxGameBarWidgetControlFactoryMethods
         {
-            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget)
-            {
-                var ThisPtr = _obj.ThisPtr;
-                global::WinRT.ObjectReferenceValue __widget = default;
-                global::System.IntPtr __retval = default;
-                try
-                {
-                    __widget = global::ABI.Microsoft.Gaming.XboxGameBar.XboxGameBarWidget.CreateMarshaler2(widget);
-                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __widget.GetAbi(), &__retval));
-                    global::System.GC.KeepAlive(_obj);
-                    return __retval;
-                }
-                finally
-                {
-                    __widget.Dispose();
-                }
-            }
+            public static global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget) => global::Microsoft.Gaming.XboxGameBar._WidgetFactoryMethods.CreateInstance(_obj, widget);
         }
     }
 
@@ -136,23 +144,7 @@ namespace Microsoft.Gaming.XboxGameBar
 
         private static class _IXboxGameBarWidgetNotificationManagerFactoryMethods
         {
-            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget)
-            {
-                var ThisPtr = _obj.ThisPtr;
-                global::WinRT.ObjectReferenceValue __widget = default;
-                global::System.IntPtr __retval = default;
-                try
-                {
-                    __widget = global::ABI.Microsoft.Gaming.XboxGameBar.XboxGameBarWidget.CreateMarshaler2(widget);
-                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __widget.GetAbi(), &__retval));
-                    global::System.GC.KeepAlive(_obj);
-                    return __retval;
-                }
-                finally
-                {
-                    __widget.Dispose();
-                }
-            }
+            public static global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget) => global::Microsoft.Gaming.XboxGameBar._WidgetFactoryMethods.CreateInstance(_obj, widget);
         }
     }
 
@@ -165,23 +157,7 @@ namespace Microsoft.Gaming.XboxGameBar
 
         private static class _IXboxGameBarWidgetRecordingManagerFactoryMethods
         {
-            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget)
-            {
-                var ThisPtr = _obj.ThisPtr;
-                global::WinRT.ObjectReferenceValue __widget = default;
-                global::System.IntPtr __retval = default;
-                try
-                {
-                    __widget = global::ABI.Microsoft.Gaming.XboxGameBar.XboxGameBarWidget.CreateMarshaler2(widget);
-                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __widget.GetAbi(), &__retval));
-                    global::System.GC.KeepAlive(_obj);
-                    return __retval;
-                }
-                finally
-                {
-                    __widget.Dispose();
-                }
-            }
+            public static global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget) => global::Microsoft.Gaming.XboxGameBar._WidgetFactoryMethods.CreateInstance(_obj, widget);
         }
     }
 
@@ -208,23 +184,7 @@ namespace Microsoft.Gaming.XboxGameBar
 
         private static class _IXboxGameBarAppTargetTrackerFactoryMethods
         {
-            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget)
-            {
-                var ThisPtr = _obj.ThisPtr;
-                global::WinRT.ObjectReferenceValue __widget = default;
-                global::System.IntPtr __retval = default;
-                try
-                {
-                    __widget = global::ABI.Microsoft.Gaming.XboxGameBar.XboxGameBarWidget.CreateMarshaler2(widget);
-                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __widget.GetAbi(), &__retval));
-                    global::System.GC.KeepAlive(_obj);
-                    return __retval;
-                }
-                finally
-                {
-                    __widget.Dispose();
-                }
-            }
+            public static global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget) => global::Microsoft.Gaming.XboxGameBar._WidgetFactoryMethods.CreateInstance(_obj, widget);
         }
     }
 
@@ -271,23 +231,7 @@ namespace Microsoft.Gaming.XboxGameBar.Authentication
 
         private static class _IXboxGameBarWebAuthenticationBrokerFactoryMethods
         {
-            public static unsafe global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget)
-            {
-                var ThisPtr = _obj.ThisPtr;
-                global::WinRT.ObjectReferenceValue __widget = default;
-                global::System.IntPtr __retval = default;
-                try
-                {
-                    __widget = global::ABI.Microsoft.Gaming.XboxGameBar.XboxGameBarWidget.CreateMarshaler2(widget);
-                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr*, int>**)ThisPtr)[6](ThisPtr, __widget.GetAbi(), &__retval));
-                    global::System.GC.KeepAlive(_obj);
-                    return __retval;
-                }
-                finally
-                {
-                    __widget.Dispose();
-                }
-            }
+            public static global::System.IntPtr CreateInstance(global::WinRT.IObjectReference _obj, global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget) => global::Microsoft.Gaming.XboxGameBar._WidgetFactoryMethods.CreateInstance(_obj, widget);
         }
     }
 
