@@ -25,6 +25,7 @@ namespace NoctisXGameBar
         public App()
         {
             Suspending += OnSuspending;
+            Resuming += OnResuming;
             UnhandledException += (s, e) =>
             {
                 Log("UnhandledException: " + e.Message + " | " + e.Exception?.ToString());
@@ -136,12 +137,33 @@ namespace NoctisXGameBar
 
         private void OnSuspending(object sender, SuspendingEventArgs e)
         {
-            // The deferral keeps suspension waiting until the view is disposed.
+            // The deferral keeps suspension waiting until the view is disposed. The view and the
+            // widget are kept, so OnResuming can rebuild the view in the same frame.
             var deferral = e.SuspendingOperation.GetDeferral();
             _view?.Dispose();
-            _view = null;
-            _widget = null;
             deferral.Complete();
+        }
+
+        private void OnResuming(object? sender, object e)
+        {
+            // The view disposed on suspend is replaced by a new one for the same widget (or
+            // standalone). Resuming may arrive off the UI thread, so this goes through the view's
+            // dispatcher.
+            var old = _view;
+            if (old == null)
+                return;
+
+            _ = old.Root.Dispatcher.RunAsync(CoreDispatcherPriority.Normal, () =>
+            {
+                try
+                {
+                    if (_view != old || !(old.Root.Parent is Frame frame))
+                        return;
+                    _view = new CrosshairWidgetView(_widget);
+                    frame.Content = _view.Root;
+                }
+                catch (Exception ex) { Log("OnResuming exception: " + ex); }
+            });
         }
     }
 }

@@ -406,9 +406,11 @@ namespace NoctisXGameBar
 
             // When running standalone without the Xbox Game Bar, keep the HUD visible so users
             // still see status information and controls instead of a blank transparent window.
+            // The crosshair follows the open-overlay rule below.
             if (_widget == null)
             {
                 _hudBar.Visibility = Visibility.Visible;
+                _crosshairHost.Opacity = _connected && _crosshairActive ? Math.Clamp(_crosshairOpacity, 0.0, 1.0) : 0.65;
                 return;
             }
 
