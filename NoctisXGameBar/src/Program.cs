@@ -16,7 +16,7 @@ namespace NoctisXGameBar
                 // the registration and XAML startup below.
                 ComWrappersSupport.InitializeComWrappers();
                 ComWrappersSupport.RegisterProjectionAssembly(typeof(XboxGameBarWidget).Assembly);
-                Application.Start((p) => { var app = new App(); });
+                Application.Start((p) => new App());
             }
             catch (Exception ex)
             {

@@ -79,7 +79,7 @@ namespace Microsoft.Gaming.XboxGameBar
             {
                 return null;
             }
-            return (global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetActivatedEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetActivatedEventArgs>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetActivatedEventArgs>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Creates an instance of class 'XboxGameBarWidgetActivatedEventArgs'.
@@ -244,19 +244,19 @@ namespace Microsoft.Gaming.XboxGameBar
         {
             // CreateInstance returns an owned native pointer that must be released whatever
             // happens next.
-            var ThisPtr = _IXboxGameBarWidgetActivityFactoryMethods.CreateInstance(_objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetActivityFactory, widget, activityId);
+            var ptr = _IXboxGameBarWidgetActivityFactoryMethods.CreateInstance(_objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetActivityFactory, widget, activityId);
             try
             {
-                // The final false argument asks for a reference that does not take the pointer's
-                // existing count, so a reference of its own is needed before the finally block
-                // releases the raw pointer.
-                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ThisPtr, ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetActivityMethods.IID, false);
+                // The final false argument skips the QueryInterface, as the pointer already is this
+                // interface. The reference adds its own count, so the finally block can still
+                // release the raw pointer.
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetActivityMethods.IID, false);
             }
             finally
             {
                 // Releases the pointer from CreateInstance even if wrapping throws, so a failed
                 // construction does not leak the native object.
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(ThisPtr);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
             }
             // Registration has to follow the assignment of _inner, because this.ThisPtr reads from
             // it; it maps the native pointer back to this wrapper so later marshaling returns the
@@ -323,7 +323,7 @@ namespace Microsoft.Gaming.XboxGameBar
             {
                 return null;
             }
-            return (global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetActivity)global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetActivity>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetActivity>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Creates an instance of class 'XboxGameBarWidgetActivity'.
@@ -413,7 +413,7 @@ namespace Microsoft.Gaming.XboxGameBar
             {
                 return null;
             }
-            return (global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetCloseRequestedEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetCloseRequestedEventArgs>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetCloseRequestedEventArgs>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Creates an instance of class 'XboxGameBarWidgetCloseRequestedEventArgs'.

@@ -19,8 +19,8 @@ namespace Microsoft.Gaming.XboxGameBar
             {
                 // The factory reference is cached but reused only while it belongs to the current
                 // COM context; otherwise a new one is fetched and stored.
-                var ___objRef = ___objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarAppTargetTrackerFactory;
-                if (___objRef is not null && ___objRef.IsInCurrentContext) return ___objRef;
+                var factory = ___objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarAppTargetTrackerFactory;
+                if (factory is not null && factory.IsInCurrentContext) return factory;
                 return ___objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarAppTargetTrackerFactory = global::WinRT.ActivationFactory.Get("Microsoft.Gaming.XboxGameBar.XboxGameBarAppTargetTracker", ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarAppTargetTrackerFactoryMethods.IID);
             }
         }
@@ -87,8 +87,8 @@ namespace Microsoft.Gaming.XboxGameBar
 
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::System.Object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         /// <summary>
-        /// Each call asks the native tracker for the current target, returning a new wrapper or
-        /// null when the pointer is null.
+        /// Each call asks the native tracker for the current target, returning a wrapper for it
+        /// (possibly an existing one) or null when the pointer is null.
         /// </summary>
         public XboxGameBarAppTarget GetTarget() => ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarAppTargetTrackerMethods.GetTarget(_objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarAppTargetTracker);
         /// <summary>

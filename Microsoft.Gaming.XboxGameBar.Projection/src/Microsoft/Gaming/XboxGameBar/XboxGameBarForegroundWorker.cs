@@ -19,13 +19,13 @@ namespace Microsoft.Gaming.XboxGameBar
         {
             get
             {
-                var __field = ___objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarForegroundWorkerFactory;
+                var factory = ___objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarForegroundWorkerFactory;
                 // The cached factory reference is reused only while it belongs to the current COM
                 // context; from another apartment or context it is fetched again and overwrites
                 // the cache.
-                return __field is not null &&
-                    __field.IsInCurrentContext
-                    ? __field
+                return factory is not null &&
+                    factory.IsInCurrentContext
+                    ? factory
                     : ___objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarForegroundWorkerFactory = global::WinRT.ActivationFactory.Get("Microsoft.Gaming.XboxGameBar.XboxGameBarForegroundWorker", global::ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarForegroundWorkerFactoryMethods.IID);
             }
         }
@@ -97,8 +97,9 @@ namespace Microsoft.Gaming.XboxGameBar
         }
         public event global::Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.XboxGameBarForegroundWorker, global::System.Object> CancelOperationRequested
         {
-            // Each add or remove fetches the event source from the native object and forwards the
-            // handler to it, so removal must pass the same delegate instance that was added.
+            // Each add or remove looks up this wrapper's event source in a managed table and
+            // forwards the handler to it, so removal must pass the same delegate instance that was
+            // added.
             add => global::ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarForegroundWorkerMethods.Get_CancelOperationRequested2(_objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarForegroundWorker, this).Subscribe(value);
             remove => global::ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarForegroundWorkerMethods.Get_CancelOperationRequested2(_objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarForegroundWorker, this).Unsubscribe(value);
         }
@@ -120,10 +121,9 @@ namespace Microsoft.Gaming.XboxGameBar
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            var nativeInterfaceInstancePtr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
             // TryAs returns an HRESULT, so any non-negative value counts as success and ppv then
             // holds the native interface pointer.
-            if (nativeInterfaceInstancePtr >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

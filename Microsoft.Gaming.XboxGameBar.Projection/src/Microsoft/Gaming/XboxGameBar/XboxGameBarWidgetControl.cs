@@ -34,7 +34,7 @@ namespace Microsoft.Gaming.XboxGameBar
         /// Every forwarding method passes this reference; it is null only when no inner reference
         /// was set, in which case the call fails at the native boundary.
         /// </summary>
-        private global::WinRT.IObjectReference _objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetControl => this._inner is object ? this._inner : null;
+        private global::WinRT.IObjectReference _objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetControl => this._inner;
 
         /// <summary>
         /// Returns the activation factory.
@@ -74,8 +74,9 @@ namespace Microsoft.Gaming.XboxGameBar
             {
                 // Managed type: Microsoft.Gaming.XboxGameBar.XboxGameBarWidget -> Default type: Microsoft.Gaming.XboxGameBar.XboxGameBarWidget
                 __retval = global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetControl._IXboxGameBarWidgetControlFactoryMethods.CreateInstance(_objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetControlFactory, widget);
-                // The final false asks for a new reference instead of taking ownership of the
-                // returned pointer, which is why the finally block still releases it.
+                // The final false skips the QueryInterface, as the pointer already is this
+                // interface. The new reference takes its own count, which is why the finally block
+                // still releases the returned pointer.
                 this._inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval, global::ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetControlMethods.IID, false);
             }
             finally

@@ -33,7 +33,7 @@ namespace Microsoft.Gaming.XboxGameBar
         /// <summary>
         /// The object reference used for all calls through the notification interface.
         /// </summary>
-        private global::WinRT.IObjectReference _objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetNotification => this._inner is object ? this._inner : null;
+        private global::WinRT.IObjectReference _objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetNotification => this._inner;
 
         /// <summary/>
         public static global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotification FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotification>.FromAbi(thisPtr);

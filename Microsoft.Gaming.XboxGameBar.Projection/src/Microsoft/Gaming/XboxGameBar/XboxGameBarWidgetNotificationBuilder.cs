@@ -33,7 +33,7 @@ namespace Microsoft.Gaming.XboxGameBar
         /// <summary>
         /// Every builder method forwards through this reference.
         /// </summary>
-        private global::WinRT.IObjectReference _objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetNotificationBuilder => this._inner is object ? this._inner : null;
+        private global::WinRT.IObjectReference _objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetNotificationBuilder => this._inner;
 
         /// <summary>
         /// Returns the activation factory.
@@ -71,8 +71,9 @@ namespace Microsoft.Gaming.XboxGameBar
             {
                 // Managed type: System.String -> Windows.Foundation.HString
                 __retval = global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationBuilder._IXboxGameBarWidgetNotificationBuilderFactoryMethods.CreateInstance(_objRef_global__Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetNotificationBuilderFactory, title);
-                // False makes the reference add its own count, so the pointer from the factory is
-                // still released below.
+                // False skips the QueryInterface, as the pointer already is this interface. The
+                // reference adds its own count, so the pointer from the factory is still released
+                // below.
                 this._inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval, global::ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetNotificationBuilderMethods.IID, false);
             }
             finally

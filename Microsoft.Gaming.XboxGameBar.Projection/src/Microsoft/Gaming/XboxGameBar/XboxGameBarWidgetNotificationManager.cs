@@ -33,19 +33,20 @@ namespace Microsoft.Gaming.XboxGameBar
         /// </summary>
         public unsafe XboxGameBarWidgetNotificationManager(global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget)
         {
-            global::System.IntPtr __innerOuterPtr;
-            __innerOuterPtr = XboxGameBarWidgetNotificationManager._IXboxGameBarWidgetNotificationManagerFactoryMethods.CreateInstance(_objRef_Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetNotificationManagerFactory, widget);
+            global::System.IntPtr ptr;
+            ptr = XboxGameBarWidgetNotificationManager._IXboxGameBarWidgetNotificationManagerFactoryMethods.CreateInstance(_objRef_Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetNotificationManagerFactory, widget);
             try
             {
                 // Wraps the returned pointer as a reference to this class's default interface; the
-                // false argument leaves the pointer's own reference for the finally block to drop.
-                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__innerOuterPtr, ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetNotificationManagerMethods.IID, false);
+                // false argument skips the QueryInterface, and the reference adds its own count, so
+                // the pointer's own reference is left for the finally block to drop.
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetNotificationManagerMethods.IID, false);
             }
             finally
             {
                 // Releases the reference returned by CreateInstance even if wrapping throws, so a
                 // failed construction does not leave the native object with an extra count.
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__innerOuterPtr);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
             }
             // Registration must come after _inner is set, because ThisPtr reads _inner; done
             // earlier it would fall back to NativeObject, which is also _inner and still null.
@@ -63,7 +64,7 @@ namespace Microsoft.Gaming.XboxGameBar
                 return null;
             }
 
-            return (global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationManager)global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationManager>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotificationManager>.FromAbi(thisPtr);
         }
 
         /// <summary>

@@ -28,17 +28,17 @@ namespace Microsoft.Gaming.XboxGameBar
         /// </summary>
         public unsafe XboxGameBarWidgetRecordingManager(global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidget widget)
         {
-            global::System.IntPtr __innerOuterPtr;
+            global::System.IntPtr ptr;
             // The raw pointer from CreateInstance owns a reference that the finally block below
             // always releases.
-            __innerOuterPtr = XboxGameBarWidgetRecordingManager._IXboxGameBarWidgetRecordingManagerFactoryMethods.CreateInstance(_objRef_Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetRecordingManagerFactory, widget);
+            ptr = XboxGameBarWidgetRecordingManager._IXboxGameBarWidgetRecordingManagerFactoryMethods.CreateInstance(_objRef_Microsoft_Gaming_XboxGameBar_IXboxGameBarWidgetRecordingManagerFactory, widget);
             try
             {
-                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__innerOuterPtr, ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetRecordingManagerMethods.IID, false);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, ABI.Microsoft.Gaming.XboxGameBar.IXboxGameBarWidgetRecordingManagerMethods.IID, false);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__innerOuterPtr);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
             }
             // Registration depends on _inner already holding the wrapped interface, because
             // ThisPtr is read here.
@@ -53,7 +53,7 @@ namespace Microsoft.Gaming.XboxGameBar
                 return null;
             }
 
-            return (global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingManager)global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingManager>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingManager>.FromAbi(thisPtr);
         }
 
         internal XboxGameBarWidgetRecordingManager(global::WinRT.IObjectReference objRef)

@@ -18,7 +18,7 @@ namespace Microsoft.Gaming.XboxGameBar
                 return null;
             }
 
-            return (global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResultSummary)global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResultSummary>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetRecordingResultSummary>.FromAbi(thisPtr);
         }
 
         internal XboxGameBarWidgetRecordingResultSummary(global::WinRT.IObjectReference objRef)

@@ -376,6 +376,6 @@ namespace ABI.Microsoft.Gaming.XboxGameBar
 }
 #pragma warning restore CA1416
 #pragma warning restore 108
-#pragma warning restore 168
+#pragma warning restore 162
 #pragma warning restore 219
 #pragma warning restore 414
