@@ -89,8 +89,7 @@ namespace ABI.Microsoft.Gaming.XboxGameBar
     internal sealed class XboxGameBarWidgetNotificationRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         /// <summary>
-        /// The wrapper shares the incoming object reference rather than querying a new interface.
-        /// This relies on the inspectable already pointing at this class.
+        /// Wraps the incoming object reference, narrowed to the class's default interface.
         /// </summary>
         public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetNotification(inspectable.ObjRef);
     }

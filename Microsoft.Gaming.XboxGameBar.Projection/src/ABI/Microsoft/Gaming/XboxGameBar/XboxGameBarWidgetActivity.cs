@@ -46,8 +46,8 @@ namespace ABI.Microsoft.Gaming.XboxGameBar
     internal sealed class XboxGameBarWidgetActivityRcwFactoryAttribute : WinRTImplementationTypeRcwFactoryAttribute
     {
         /// <summary>
-        /// Wraps the incoming native instance in a managed activity proxy that shares its object
-        /// reference.
+        /// Wraps the incoming native instance in a managed activity proxy, narrowed to the class's
+        /// default interface.
         /// </summary>
         public override object CreateInstance(IInspectable inspectable) => new global::Microsoft.Gaming.XboxGameBar.XboxGameBarWidgetActivity(inspectable.ObjRef);
     }

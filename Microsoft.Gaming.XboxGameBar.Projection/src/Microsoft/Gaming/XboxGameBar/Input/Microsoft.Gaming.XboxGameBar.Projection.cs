@@ -245,9 +245,9 @@ namespace Microsoft.Gaming.XboxGameBar.Authentication
             IntPtr thisPtr = XboxGameBarWebAuthenticationBroker._IXboxGameBarWebAuthenticationBrokerFactoryMethods.CreateInstance(_objRef_global__Microsoft_Gaming_XboxGameBar_Authentication_IXboxGameBarWebAuthenticationBrokerFactory, widget);
             try
             {
-                // The final false means the new object reference adds its own reference rather
-                // than adopting the one returned by CreateInstance, which is why DisposeAbi still
-                // runs afterwards.
+                // The final false skips the QueryInterface, as the pointer already is this
+                // interface. The new object reference adds its own reference either way, which is
+                // why DisposeAbi still runs afterwards.
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(thisPtr, global::ABI.Microsoft.Gaming.XboxGameBar.Authentication.IXboxGameBarWebAuthenticationBrokerMethods.IID, false);
             }
             finally

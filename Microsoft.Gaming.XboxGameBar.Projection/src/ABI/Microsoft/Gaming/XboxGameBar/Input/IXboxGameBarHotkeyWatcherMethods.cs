@@ -31,7 +31,7 @@ namespace ABI.Microsoft.Gaming.XboxGameBar.Input
         private static ConditionalWeakTable<object, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Gaming.XboxGameBar.Input.XboxGameBarHotkeyWatcher, global::Microsoft.Gaming.XboxGameBar.Input.HotkeySetStateChangedArgs>>> _HotkeySetStateChanged => _HotkeySetStateChanged_ ?? MakeHotkeySetStateChangedTable();
 
         /// <summary>
-        /// GetValue creates at most one event source per wrapper object, so every subscribe and
+        /// GetValue keeps at most one event source per wrapper object, so every subscribe and
         /// unsubscribe on the same object shares one source and its native registration. The 8 is
         /// passed through unchanged to the event source along with the object reference; keep it
         /// matched to that event's slot in the native interface.
